@@ -12,7 +12,8 @@ static class Program
         int port = int.Parse(args[0]);
         string message = args[1];
         AxDataCenterX control = new AxDataCenterX();
-        ComHost.Activate(control, new DataCenterXClass());
+        DataCenterXClass ocx = new DataCenterXClass();
+        ComHost.Activate(control, ocx);
         control.OnDTULogin += (sender, e) => Console.WriteLine("login: {0} password {1} status {2}", e.dTUID, e.pWD, e.status);
         control.OnDTUData += (sender, e) =>
         {
@@ -22,6 +23,7 @@ static class Program
         };
         control.OnDTUDisconnect += (sender, e) => Console.WriteLine("disconnect: {0}", e.dTUID);
         control.OnSysError += (sender, e) => Console.WriteLine("error {0}: {1} ({2})", e.errorCode, e.errorMessage, e.dTUID);
+        ComHost.Events(ocx).OnADValue += (dTUID, channel, intValue, voltege, current) => Console.WriteLine("AD value of {0}, channel {1}: {2}, {3} V, {4} A", dTUID, channel, intValue, voltege, current);
 
         control.Init();
         for (int i = 2; i < args.Length; i++)
@@ -36,6 +38,7 @@ static class Program
             string dataBuf = message;
             control.SendData(control.GetDTUIDByPos(pos), ref dataBuf, message.Length);
         }
+        control.GetADValue(control.GetDTUIDByPos(0), 1);
         for (int pos = 0; pos < control.GetDTUCount(); pos++)
         {
             string phoneNo, protocol, sin_Addr, local_Addr, logon_Time, update_Time;

@@ -251,4 +251,24 @@ public class WrapperTests
         control.SendData("1001", ref dataBuf, 5);
         Assert.Equal(new[] { "1001" }, seen);
     }
+
+    [Fact]
+    public void ProviderDeliversTheControlsEventsToEachHandler()
+    {
+        DataCenterXClass ocx = new DataCenterXClass();
+        AxDataCenterX control = new AxDataCenterX();
+        ComHost.Activate(control, ocx);
+        IDataCenterXEvents_Event events = ComHost.Events(ocx);
+        events.OnADValue += (dTUID, channel, intValue, voltege, current) => seen.Add("first " + dTUID + " " + channel + " " + intValue + " " + voltege + " " + current);
+        events.OnADValue += (dTUID, channel, intValue, voltege, current) => seen.Add("second " + dTUID + " " + channel);
+        DataCenterXControl.IDataCenterXEvents_OnDTULoginEventHandler login = (dTUID, pWD, status) => seen.Add("login " + dTUID + " " + pWD + " " + status);
+        events.OnDTULogin += login;
+        control.Init();
+        control.StartService(5001);
+        control.AddDTU("1001", "pw1");
+        control.GetADValue("1001", 2);
+        events.OnDTULogin -= login;
+        control.AddDTU("1002", "pw2");
+        Assert.Equal(new[] { "login 1001 pw1 1", "first 1001 2 0 0 0", "second 1001 2" }, seen);
+    }
 }

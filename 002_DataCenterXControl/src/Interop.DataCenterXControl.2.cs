@@ -158,4 +158,35 @@ namespace DataCenterXControl
 		void SmsCfg(string DTUID);
 		int SendData2(string DTUID, ref string DataBuf, int DataLen);
 	}
+	[ComEventInterface(typeof(IDataCenterXEvents), typeof(IDataCenterXEvents_EventProvider))]
+	public interface IDataCenterXEvents_Event
+	{
+		event IDataCenterXEvents_OnDTUDataEventHandler OnDTUData;
+		event IDataCenterXEvents_OnDTULoginEventHandler OnDTULogin;
+		event IDataCenterXEvents_OnDTULogoutEventHandler OnDTULogout;
+		event IDataCenterXEvents_OnSysErrorEventHandler OnSysError;
+		event IDataCenterXEvents_OnDTUDisconnectEventHandler OnDTUDisconnect;
+		event IDataCenterXEvents_OnDTUBeatEventHandler OnDTUBeat;
+		event IDataCenterXEvents_OnDTURemoteEventHandler OnDTURemote;
+		event IDataCenterXEvents_OnDTUDataXEventHandler OnDTUDataX;
+		event IDataCenterXEvents_OnDTURemoteXEventHandler OnDTURemoteX;
+		event IDataCenterXEvents_OnDTUAlarmEventHandler OnDTUAlarm;
+		event IDataCenterXEvents_OnEXPComCtrEventHandler OnEXPComCtr;
+		event IDataCenterXEvents_OnEXPComDataEventHandler OnEXPComData;
+		event IDataCenterXEvents_OnEXPIOEventHandler OnEXPIO;
+		event IDataCenterXEvents_OnEXPDTUDownEventHandler OnEXPDTUDown;
+		event IDataCenterXEvents_OnDTUData2EventHandler OnDTUData2;
+		event IDataCenterXEvents_OnDTUDataX2EventHandler OnDTUDataX2;
+		event IDataCenterXEvents_OnPingResultEventHandler OnPingResult;
+		event IDataCenterXEvents_OnDTUTempEventHandler OnDTUTemp;
+		event IDataCenterXEvents_OnCfgReturnEventHandler OnCfgReturn;
+		event IDataCenterXEvents_OnADValueEventHandler OnADValue;
+		event IDataCenterXEvents_OnDIAlarmEventHandler OnDIAlarm;
+		event IDataCenterXEvents_OnDTUData3EventHandler OnDTUData3;
+		event IDataCenterXEvents_OnDTUDataX3EventHandler OnDTUDataX3;
+		event IDataCenterXEvents_OnTcpSniffEventHandler OnTcpSniff;
+		event IDataCenterXEvents_OnUdpSniffEventHandler OnUdpSniff;
+		event IDataCenterXEvents_OnJPGDataXEventHandler OnJPGDataX;
+		event IDataCenterXEvents_OnExInfoEventHandler OnExInfo;
+	}
 }

@@ -1,10 +1,12 @@
 // Stand-in for what COM and AxHost do for an ActiveX control on Windows, where AxHost creates the
 // control, attaches its interfaces and connects its event sink. There is no COM here: Activate hands
 // an object to the AxHost by reflection and advises the wrapper's multicaster on it directly, since
-// Mono's AxHost.ConnectionPointCookie throws, and throws again from its finalizer.
+// Mono's AxHost.ConnectionPointCookie throws, and throws again from its finalizer. Events gives the
+// event interface that the runtime gives for a COM object.
 namespace DataCenterXControl {
     using System;
     using System.Reflection;
+    using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Windows.Forms;
     using AxDataCenterXControl;
@@ -23,6 +25,15 @@ namespace DataCenterXControl {
             ((IConnectionPointContainer)(ocx)).FindConnectionPoint(ref events, out point);
             int cookie;
             point.Advise(new AxDataCenterXEventMulticaster(host), out cookie);
+        }
+        
+        /// <summary>
+        /// The IDataCenterXEvents_Event of ocx: an instance of the provider that the interface's
+        /// ComEventInterfaceAttribute names, created over ocx.
+        /// </summary>
+        public static IDataCenterXEvents_Event Events(object ocx) {
+            ComEventInterfaceAttribute events = ((ComEventInterfaceAttribute)(Attribute.GetCustomAttribute(typeof(IDataCenterXEvents_Event), typeof(ComEventInterfaceAttribute))));
+            return ((IDataCenterXEvents_Event)(Activator.CreateInstance(events.EventProvider, ocx)));
         }
     }
 }
