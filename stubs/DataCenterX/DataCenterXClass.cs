@@ -89,18 +89,26 @@ namespace DataCenterXControl {
         }
         
         /// <summary>
-        /// The loopback: the first dataLen characters sent come straight back from the DTU as data of
-        /// channel 1, 2 or 3 (SendData, SendData2, SendData3).
+        /// The loopback: the first dataLen characters sent come straight back from the DTU, appended
+        /// to unread; gives them back for the event.
+        /// </summary>
+        private static string Loop(DTU dtu, ref string unread, string dataBuf, int dataLen) {
+            string data = dataBuf.Substring(0, dataLen);
+            unread += data;
+            dtu.sendCount += dataLen;
+            dtu.updateTime = Now();
+            return data;
+        }
+        
+        /// <summary>
+        /// SendData, SendData2 and SendData3: the data comes back on the event of channel 1, 2 or 3.
         /// </summary>
         private int Send(int channel, string dTUID, string dataBuf, int dataLen) {
             DTU dtu = this.Find(dTUID, true);
             if ((dtu == null)) {
                 return -1;
             }
-            string data = dataBuf.Substring(0, dataLen);
-            dtu.data += data;
-            dtu.sendCount += dataLen;
-            dtu.updateTime = Now();
+            string data = Loop(dtu, ref dtu.data, dataBuf, dataLen);
             this.Raise(s => {
                 if ((this.dataFormat == 0)) {
                     if ((channel == 1)) s.OnDTUData(dTUID, dataLen);
@@ -125,6 +133,14 @@ namespace DataCenterXControl {
             unread = unread.Substring(count);
             dtu.readCount += count;
             return count;
+        }
+        
+        /// <summary>
+        /// The unread data of the DTU's remote channel remoteType.
+        /// </summary>
+        private static string Remote(DTU dtu, int remoteType) {
+            string unread;
+            return (dtu.remote.TryGetValue(remoteType, out unread) ? unread : "");
         }
         
         /// <summary>
@@ -288,12 +304,9 @@ namespace DataCenterXControl {
             if ((dtu == null)) {
                 return -1;
             }
-            string data = DataBuf.Substring(0, DataLen);
-            string unread;
-            dtu.remote.TryGetValue(RemoteType, out unread);
-            dtu.remote[RemoteType] = unread + data;
-            dtu.sendCount += DataLen;
-            dtu.updateTime = Now();
+            string unread = Remote(dtu, RemoteType);
+            string data = Loop(dtu, ref unread, DataBuf, DataLen);
+            dtu.remote[RemoteType] = unread;
             if ((this.dataFormat == 0)) {
                 this.Raise(s => s.OnDTURemote(DTUID, DataLen, RemoteType));
             }
@@ -305,8 +318,7 @@ namespace DataCenterXControl {
         
         public int GetRemoteLen(string DTUID, int RemoteType) {
             DTU dtu = this.Find(DTUID, false);
-            string unread = "";
-            return ((dtu == null) ? -1 : (dtu.remote.TryGetValue(RemoteType, out unread) ? unread.Length : 0));
+            return ((dtu == null) ? -1 : Remote(dtu, RemoteType).Length);
         }
         
         public int RemoteRead(string DTUID, ref string DataBuf, int DataLen, int RemoteType) {
@@ -314,9 +326,7 @@ namespace DataCenterXControl {
             if ((dtu == null)) {
                 return -1;
             }
-            string unread;
-            dtu.remote.TryGetValue(RemoteType, out unread);
-            unread = (unread ?? "");
+            string unread = Remote(dtu, RemoteType);
             int count = Read(dtu, ref unread, ref DataBuf, DataLen);
             dtu.remote[RemoteType] = unread;
             return count;
@@ -340,12 +350,7 @@ namespace DataCenterXControl {
         }
         
         public int CfgGetParam(string DTUID, ref string DataBuf, int DataLen) {
-            DTU dtu = this.CfgAnswer(DTUID);
-            if ((dtu == null)) {
-                return -1;
-            }
-            DataBuf = dtu.cfgResult.Substring(0, Math.Min(DataLen, dtu.cfgResult.Length));
-            return DataBuf.Length;
+            return ((this.CfgAnswer(DTUID) == null) ? -1 : this.CfgReadResult(DTUID, ref DataBuf, DataLen));
         }
         
         public int CfgReadResult(string DTUID, ref string DataBuf, int DataLen) {
