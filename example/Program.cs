@@ -28,7 +28,7 @@ static class Program
         control.Init();
         for (int i = 2; i < args.Length; i++)
         {
-            string[] dtu = args[i].Split(':');
+            string[] dtu = args[i].Split(new char[] { ':' }, 2);
             Console.WriteLine("AddDTU {0}: {1}", dtu[0], control.AddDTU(dtu[0], dtu[1]));
         }
         control.StartService(port);
