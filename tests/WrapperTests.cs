@@ -154,7 +154,10 @@ public class WrapperTests
         Assert.Equal(1, control.CfgWriteParam("1001", 2, ref dataBuf, 1));
         dataBuf = "abc";
         Assert.Equal(3, control.CfgWriteParam("1001", 1, ref dataBuf, 3));
+        control.RemoteCfg("9");
+        Assert.Equal(2, control.GetLastError());
         control.RemoteCfg("1001");
+        Assert.Equal(0, control.GetLastError());
         string read = null;
         Assert.Equal(9, control.CfgReadResult("1001", ref read, 100));
         Assert.Equal("1=abc;2=b", read);

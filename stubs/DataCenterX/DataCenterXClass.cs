@@ -51,8 +51,8 @@ namespace DataCenterXControl {
         }
         
         /// <summary>
-        /// The DTU a call is about, or null after refusing an unknown id (2) or, when the call needs
-        /// the DTU to answer, an offline one (3).
+        /// The DTU a call is about, which clears the last error, or null after refusing an unknown id (2)
+        /// or, when the call needs the DTU to answer, an offline one (3).
         /// </summary>
         private DTU Find(string dTUID, bool answers) {
             DTU dtu = this.dtus.Find(d => d.id == dTUID);
@@ -62,6 +62,9 @@ namespace DataCenterXControl {
             else if ((answers && !dtu.online)) {
                 this.Refuse(3, "DTU offline", dTUID);
                 return null;
+            }
+            else {
+                this.lastError = 0;
             }
             return dtu;
         }
@@ -275,6 +278,7 @@ namespace DataCenterXControl {
         
         public void SetDataFormat(int DataFormat) {
             this.dataFormat = DataFormat;
+            this.lastError = 0;
         }
         
         public int SendData(string DTUID, ref string DataBuf, int DataLen) {
@@ -431,6 +435,7 @@ namespace DataCenterXControl {
         /// The service answers on its own port of this machine only.
         /// </summary>
         public void NetDectect(string HostAddr, int Port) {
+            this.lastError = 0;
             int status = ((this.port != 0 && Port == this.port && (HostAddr == "127.0.0.1" || HostAddr == "localhost")) ? 1 : 0);
             this.Raise(s => s.OnTcpSniff(status));
             this.Raise(s => s.OnUdpSniff(status));
