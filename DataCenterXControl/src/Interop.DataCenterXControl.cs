@@ -81,55 +81,55 @@ namespace DataCenterXControl {
         /// another thread clears it between the test and the call, the call can hit a null
         /// delegate.
         /// </summary>
-        public void OnDTUData(string a, int b) {
+        public void OnDTUData(string DTUID, int DataLen) {
             if ((this.m_OnDTUDataDelegate != null)) {
                 // Any exception thrown by the handler propagates back out through this callback to
                 // the COM caller; nothing here catches it.
-                this.m_OnDTUDataDelegate(a, b);
+                this.m_OnDTUDataDelegate(DTUID, DataLen);
                 // This return is the last statement either way, so removing it changes nothing;
                 // the method ends after the call or after the skipped test alike.
                 return;
             }
         }
         
-        public void OnDTULogin(string a, string b, int c) {
+        public void OnDTULogin(string DTUID, string PWD, int Status) {
             if ((this.m_OnDTULoginDelegate != null)) {
-                this.m_OnDTULoginDelegate(a, b, c);
+                this.m_OnDTULoginDelegate(DTUID, PWD, Status);
                 return;
             }
         }
         
-        public void OnDTULogout(string a) {
+        public void OnDTULogout(string DTUID) {
             if ((this.m_OnDTULogoutDelegate != null)) {
-                this.m_OnDTULogoutDelegate(a);
+                this.m_OnDTULogoutDelegate(DTUID);
                 return;
             }
         }
         
-        public void OnSysError(int a, string b, string c) {
+        public void OnSysError(int ErrorCode, string ErrorMessage, string DTUID) {
             if ((this.m_OnSysErrorDelegate != null)) {
-                this.m_OnSysErrorDelegate(a, b, c);
+                this.m_OnSysErrorDelegate(ErrorCode, ErrorMessage, DTUID);
                 return;
             }
         }
         
-        public void OnDTUDisconnect(string a) {
+        public void OnDTUDisconnect(string DTUID) {
             if ((this.m_OnDTUDisconnectDelegate != null)) {
-                this.m_OnDTUDisconnectDelegate(a);
+                this.m_OnDTUDisconnectDelegate(DTUID);
                 return;
             }
         }
         
-        public void OnDTUBeat(string a) {
+        public void OnDTUBeat(string DTUID) {
             if ((this.m_OnDTUBeatDelegate != null)) {
-                this.m_OnDTUBeatDelegate(a);
+                this.m_OnDTUBeatDelegate(DTUID);
                 return;
             }
         }
         
-        public void OnDTURemote(string a, int b, int c) {
+        public void OnDTURemote(string DTUID, int DataLen, int RemoteType) {
             if ((this.m_OnDTURemoteDelegate != null)) {
-                this.m_OnDTURemoteDelegate(a, b, c);
+                this.m_OnDTURemoteDelegate(DTUID, DataLen, RemoteType);
                 return;
             }
         }
@@ -138,86 +138,86 @@ namespace DataCenterXControl {
         /// Unlike OnDTUData, the payload here arrives as a string, so the handler receives it after
         /// COM string marshaling, not as the raw integer form.
         /// </summary>
-        public void OnDTUDataX(string a, int b, string c) {
+        public void OnDTUDataX(string DTUID, int DataLen, string DataBuf) {
             if ((this.m_OnDTUDataXDelegate != null)) {
-                this.m_OnDTUDataXDelegate(a, b, c);
+                this.m_OnDTUDataXDelegate(DTUID, DataLen, DataBuf);
                 return;
             }
         }
         
-        public void OnDTURemoteX(string a, int b, int c, string d) {
+        public void OnDTURemoteX(string DTUID, int DataLen, int RemoteType, string DataBuf) {
             if ((this.m_OnDTURemoteXDelegate != null)) {
-                this.m_OnDTURemoteXDelegate(a, b, c, d);
+                this.m_OnDTURemoteXDelegate(DTUID, DataLen, RemoteType, DataBuf);
                 return;
             }
         }
         
-        public void OnDTUAlarm(string a, int b) {
+        public void OnDTUAlarm(string DTUID, int AlarmCode) {
             if ((this.m_OnDTUAlarmDelegate != null)) {
-                this.m_OnDTUAlarmDelegate(a, b);
+                this.m_OnDTUAlarmDelegate(DTUID, AlarmCode);
                 return;
             }
         }
         
-        public void OnEXPComCtr(string a, int b) {
+        public void OnEXPComCtr(string DTUID, int Status) {
             if ((this.m_OnEXPComCtrDelegate != null)) {
-                this.m_OnEXPComCtrDelegate(a, b);
+                this.m_OnEXPComCtrDelegate(DTUID, Status);
                 return;
             }
         }
         
-        public void OnEXPComData(string a, int b, int c, string d) {
+        public void OnEXPComData(string DTUID, int ComId, int DataLen, string DataBuf) {
             if ((this.m_OnEXPComDataDelegate != null)) {
-                this.m_OnEXPComDataDelegate(a, b, c, d);
+                this.m_OnEXPComDataDelegate(DTUID, ComId, DataLen, DataBuf);
                 return;
             }
         }
         
-        public void OnEXPIO(string a, int b, int c, int d) {
+        public void OnEXPIO(string DTUID, int OperMode, int OperMap, int IOData) {
             if ((this.m_OnEXPIODelegate != null)) {
-                this.m_OnEXPIODelegate(a, b, c, d);
+                this.m_OnEXPIODelegate(DTUID, OperMode, OperMap, IOData);
                 return;
             }
         }
         
-        public void OnEXPDTUDown(string a, int b) {
+        public void OnEXPDTUDown(string DTUID, int Status) {
             if ((this.m_OnEXPDTUDownDelegate != null)) {
-                this.m_OnEXPDTUDownDelegate(a, b);
+                this.m_OnEXPDTUDownDelegate(DTUID, Status);
                 return;
             }
         }
         
-        public void OnDTUData2(string a, int b) {
+        public void OnDTUData2(string DTUID, int DataLen) {
             if ((this.m_OnDTUData2Delegate != null)) {
-                this.m_OnDTUData2Delegate(a, b);
+                this.m_OnDTUData2Delegate(DTUID, DataLen);
                 return;
             }
         }
         
-        public void OnDTUDataX2(string a, int b, string c) {
+        public void OnDTUDataX2(string DTUID, int DataLen, string DataBuf) {
             if ((this.m_OnDTUDataX2Delegate != null)) {
-                this.m_OnDTUDataX2Delegate(a, b, c);
+                this.m_OnDTUDataX2Delegate(DTUID, DataLen, DataBuf);
                 return;
             }
         }
 
-        public void OnPingResult(string a, int b) {
+        public void OnPingResult(string DTUID, int Result) {
             if ((this.m_OnPingResultDelegate != null)) {
-                this.m_OnPingResultDelegate(a, b);
+                this.m_OnPingResultDelegate(DTUID, Result);
                 return;
             }
         }
         
-        public void OnDTUTemp(string a, string b) {
+        public void OnDTUTemp(string DTUID, string TempValue) {
             if ((this.m_OnDTUTempDelegate != null)) {
-                this.m_OnDTUTempDelegate(a, b);
+                this.m_OnDTUTempDelegate(DTUID, TempValue);
                 return;
             }
         }
         
-        public void OnCfgReturn(string a, int b) {
+        public void OnCfgReturn(string DTUID, int DataLen) {
             if ((this.m_OnCfgReturnDelegate != null)) {
-                this.m_OnCfgReturnDelegate(a, b);
+                this.m_OnCfgReturnDelegate(DTUID, DataLen);
                 return;
             }
         }
@@ -226,30 +226,30 @@ namespace DataCenterXControl {
         /// The two double arguments are passed straight through; no scaling or range check happens
         /// here, so handlers must accept whatever values the component sends.
         /// </summary>
-        public void OnADValue(string a, int b, int c, double d, double e) {
+        public void OnADValue(string DTUID, int Channel, int IntValue, double Voltege, double Current) {
             if ((this.m_OnADValueDelegate != null)) {
-                this.m_OnADValueDelegate(a, b, c, d, e);
+                this.m_OnADValueDelegate(DTUID, Channel, IntValue, Voltege, Current);
                 return;
             }
         }
         
-        public void OnDIAlarm(string a, int b, int c, string d) {
+        public void OnDIAlarm(string DTUID, int Channel, int DIValue, string AlarmTime) {
             if ((this.m_OnDIAlarmDelegate != null)) {
-                this.m_OnDIAlarmDelegate(a, b, c, d);
+                this.m_OnDIAlarmDelegate(DTUID, Channel, DIValue, AlarmTime);
                 return;
             }
         }
         
-        public void OnDTUData3(string a, int b) {
+        public void OnDTUData3(string DTUID, int DataLen) {
             if ((this.m_OnDTUData3Delegate != null)) {
-                this.m_OnDTUData3Delegate(a, b);
+                this.m_OnDTUData3Delegate(DTUID, DataLen);
                 return;
             }
         }
         
-        public void OnDTUDataX3(string a, int b, string c) {
+        public void OnDTUDataX3(string DTUID, int DataLen, string DataBuf) {
             if ((this.m_OnDTUDataX3Delegate != null)) {
-                this.m_OnDTUDataX3Delegate(a, b, c);
+                this.m_OnDTUDataX3Delegate(DTUID, DataLen, DataBuf);
                 return;
             }
         }
@@ -258,30 +258,30 @@ namespace DataCenterXControl {
         /// The sniff callbacks carry only an int and no terminal id string, unlike most other
         /// events in this sink.
         /// </summary>
-        public void OnTcpSniff(int a) {
+        public void OnTcpSniff(int Status) {
             if ((this.m_OnTcpSniffDelegate != null)) {
-                this.m_OnTcpSniffDelegate(a);
+                this.m_OnTcpSniffDelegate(Status);
                 return;
             }
         }
         
-        public void OnUdpSniff(int a) {
+        public void OnUdpSniff(int Status) {
             if ((this.m_OnUdpSniffDelegate != null)) {
-                this.m_OnUdpSniffDelegate(a);
+                this.m_OnUdpSniffDelegate(Status);
                 return;
             }
         }
         
-        public void OnJPGDataX(string a, int b, string c) {
+        public void OnJPGDataX(string DTUID, int DataLen, string JPGData) {
             if ((this.m_OnJPGDataXDelegate != null)) {
-                this.m_OnJPGDataXDelegate(a, b, c);
+                this.m_OnJPGDataXDelegate(DTUID, DataLen, JPGData);
                 return;
             }
         }
         
-        public void OnExInfo(string a, string b) {
+        public void OnExInfo(string DTUID, string DataBuf) {
             if ((this.m_OnExInfoDelegate != null)) {
-                this.m_OnExInfoDelegate(a, b);
+                this.m_OnExInfoDelegate(DTUID, DataBuf);
                 return;
             }
         }
